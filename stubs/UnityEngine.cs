@@ -1,4 +1,4 @@
-// Unity engine stand-in: only what the two scripts call; draws nothing, runs no physics, prints what it would show.
+// Stand-in for the Unity engine: only what the two scripts call; draws nothing, runs no physics, prints what it would show.
 global using Vector3 = System.Numerics.Vector3;
 using System;
 using System.Collections;
@@ -46,7 +46,7 @@ public class Component
     {
         var clone = (T)original.MemberwiseClone();
         clone.components = original.components.ConvertAll(component => (Component)component.MemberwiseClone());
-        typeof(T).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(clone, null);
+        typeof(T).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(clone, null);
         Console.WriteLine($"{Time.time:F2}: {typeof(T).Name} made at {position}");
         return clone;
     }
