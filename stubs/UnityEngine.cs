@@ -66,7 +66,9 @@ public class MonoBehaviour : Component
     public void StartCoroutine(IEnumerator routine)
     {
         if (routine.MoveNext())
+        {
             routines.Add(routine);
+        }
     }
 
     public static void Frame(float deltaTime)
